@@ -24,7 +24,7 @@ namespace BeldeBex.Module.Web.Controllers
             ASPxGridListEditor gridListEditor = View.Editor as ASPxGridListEditor;
             if (gridListEditor != null)
             {
-                gridListEditor.Grid.Styles.AlternatingRow.BackColor = System.Drawing.Color.FromArgb(244, 244, 244);
+                gridListEditor.Grid.Styles.AlternatingRow.BackColor = Color.FromArgb(244, 244, 244);
                 gridListEditor.IsFooterVisible = true;
                 ((IModelListViewWeb)gridListEditor.Model).PageSize = 200;
                 ASPxGridView grid = gridListEditor.Grid;
